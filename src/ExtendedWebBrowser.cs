@@ -11,15 +11,12 @@ namespace MiriTra
     {
         private AxHost.ConnectionPointCookie cookie;
 
-        private WebBrowserExtendedEvents events;
-
         public event EventHandler<BrowserExtendedNavigatingEventArgs> StartNewWindow;
 
         protected override void CreateSink()
         {
             base.CreateSink();
-            events = new WebBrowserExtendedEvents(this);
-            cookie = new AxHost.ConnectionPointCookie(ActiveXInstance, events, typeof(DWebBrowserEvents2));
+            cookie = new AxHost.ConnectionPointCookie(ActiveXInstance, new WebBrowserExtendedEvents(this), typeof(DWebBrowserEvents2));
         }
 
         protected override void DetachSink()
