@@ -36,7 +36,9 @@ namespace MiriTra
             // is removed.
             if (!Equals(tabControl.SelectedIndex, 0))
             {
+                var tab = tabControl.SelectedTab;
                 tabControl.Controls.Remove(tabControl.SelectedTab);
+                tab.Dispose();
             }
         }
 
