@@ -69,14 +69,14 @@ namespace MiriTra
             var TP = new TabPage();
             if (url.Contains("pinfo.php?"))
             {
-                // Expects "php?p=" in the URL. The text after it is decoded as windows-1251, so
+                // Reads the "p" query parameter, wherever it stands, decoded as windows-1251, so
                 // "pinfo.php?p=Abc" gives "Персонаж Abc".
-                TP.Text = "Персонаж " + HttpUtility.UrlDecode(url.Split(new[] { "php?p=" }, StringSplitOptions.None)[1], System.Text.Encoding.GetEncoding("windows-1251"));
+                TP.Text = "Персонаж " + HttpUtility.ParseQueryString(url.Substring(url.IndexOf('?')), System.Text.Encoding.GetEncoding("windows-1251"))["p"];
                 TP.ImageIndex = 2;
             }
             else if (url.Contains("logs.php?"))
             {
-                TP.Text = "Лог боя № " + HttpUtility.UrlDecode(url.Split(new[] { "php?fid=" }, StringSplitOptions.None)[1], System.Text.Encoding.GetEncoding("windows-1251"));
+                TP.Text = "Лог боя № " + HttpUtility.ParseQueryString(url.Substring(url.IndexOf('?')), System.Text.Encoding.GetEncoding("windows-1251"))["fid"];
                 TP.ImageIndex = 4;
             }
             else if (url.Contains("legendworld.ru/forum"))
@@ -87,7 +87,7 @@ namespace MiriTra
             else if (url.Contains("world.jpg"))
             {
                 TP.Text = "Карта Мира";
-                TP.ImageIndex = 16;
+                TP.ImageIndex = 5;
             }
             else
             {

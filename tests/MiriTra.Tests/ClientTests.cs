@@ -55,7 +55,7 @@ namespace MiriTra.Tests
                 Assert.Equal(16, Tabs(client).SelectedTab.ImageIndex);
                 NewWindow(client, "http://www.legendworld.ru/image/world.jpg");
                 Assert.Equal("Карта Мира", Tabs(client).SelectedTab.Text);
-                Assert.Equal(16, Tabs(client).SelectedTab.ImageIndex);
+                Assert.Equal(5, Tabs(client).SelectedTab.ImageIndex);
                 NewWindow(client, "http://www.legendworld.ru/top.php");
                 Assert.Equal("http://www.legendworld.ru/top.php", Tabs(client).SelectedTab.Text);
                 Assert.Equal(11, Tabs(client).SelectedTab.ImageIndex);
