@@ -20,7 +20,7 @@ namespace MiriTra
             InitializeComponent();
             // This renderer applies process-wide, so the toolbars AddNewTab creates later and the
             // status strip (ManagerRenderMode) use it too.
-            ToolStripManager.Renderer = new Lib.Interface.Office2007Renderer();
+            ToolStripManager.Renderer = new Office2007Renderer();
             
             // These run after InitializeComponent, so they override the designer's title and tray
             // text.
@@ -34,7 +34,7 @@ namespace MiriTra
         {
             // Index 0 is the game tab, so double-clicking never closes it. Any other selected tab
             // is removed.
-            if (!Equals(tabControl.SelectedIndex, 0))
+            if (tabControl.SelectedIndex != 0)
             {
                 var tab = tabControl.SelectedTab;
                 tabControl.Controls.Remove(tabControl.SelectedTab);
@@ -55,7 +55,7 @@ namespace MiriTra
         {
             // F12 hides the whole form. The tray icon's double-click handler is the shown way to
             // show it again.
-            if (Equals(e.KeyCode, Keys.F12))
+            if (e.KeyCode == Keys.F12)
                 HideToTray();
         }
 
@@ -203,14 +203,12 @@ namespace MiriTra
             {
                 if (cl is WebBrowser)
                 {
-                    var wb = cl as WebBrowser;
-                    wb.Dispose();
+                    cl.Dispose();
                 }
 
                 if (cl is ToolStrip)
                 {
-                    var wb = cl as ToolStrip;
-                    wb.Dispose();
+                    cl.Dispose();
                 }
             }
             // This acts on the selected tab, which is the one whose toolbar was clicked.
@@ -221,8 +219,7 @@ namespace MiriTra
         {
             if (e != null)
             {
-                var wb = sender as WebBrowser;
-                if (wb != null)
+                if (sender is WebBrowser)
                 {
                     statusTextLabel.Text = "";
                 }
@@ -248,7 +245,7 @@ namespace MiriTra
 
             // The bitmap is always saved as JPEG, whatever extension is chosen. It is disposed
             // whether or not the dialog returns OK.
-            if (Equals(saveDialog.ShowDialog(), DialogResult.OK))
+            if (saveDialog.ShowDialog() == DialogResult.OK)
                 bmp.Save(saveDialog.FileName, System.Drawing.Imaging.ImageFormat.Jpeg);
 
             bmp.Dispose();
