@@ -135,11 +135,11 @@ namespace MiriTra
 
             var Separator3 = new ToolStripSeparator();
 
-            var btnSreen = new ToolStripButton("Скриншот");
-            btnSreen.ToolTipText = "Скриншот текущей вкладки";
-            btnSreen.Click += btnSreen_Click;
-            btnSreen.Image = Lib.Resource.camera;
-            btnSreen.ImageScaling = ToolStripItemImageScaling.None;
+            var btnScreen = new ToolStripButton("Скриншот");
+            btnScreen.ToolTipText = "Скриншот текущей вкладки";
+            btnScreen.Click += btnScreen_Click;
+            btnScreen.Image = Lib.Resource.camera;
+            btnScreen.ImageScaling = ToolStripItemImageScaling.None;
 
             tStrip.Items.Add(btnGoBack);
             tStrip.Items.Add(btnRefresh);
@@ -154,7 +154,7 @@ namespace MiriTra
             }
             tStrip.Items.Add(btnSaveUrl);
             tStrip.Items.Add(Separator3);
-            tStrip.Items.Add(btnSreen);
+            tStrip.Items.Add(btnScreen);
             // The browser goes in before the toolbar. Docking lays out the last-added control
             // first, so the Top strip takes its band and the Fill browser gets the rest.
             TP.Controls.Add(webbr);
@@ -226,7 +226,7 @@ namespace MiriTra
             }
         }
 
-        private void btnSreen_Click(object sender, EventArgs e)
+        private void btnScreen_Click(object sender, EventArgs e)
         {
             CaptureScreen();
         }
