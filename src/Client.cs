@@ -53,8 +53,7 @@ namespace MiriTra
 
         private void webBrowser_PreviewKeyDown(object sender, PreviewKeyDownEventArgs e)
         {
-            // F12 hides the whole form. The tray icon's double-click handler is the shown way to
-            // show it again.
+            // F12 hides the whole form. Double-clicking the tray icon shows it again.
             if (e.KeyCode == Keys.F12)
                 HideToTray();
         }
@@ -62,7 +61,7 @@ namespace MiriTra
         /// <summary>
         /// Builds a tab with a browser and a toolbar. The title and icon come from the first
         /// matching substring in the order below. With start true the tab is added without being
-        /// selected; the shown callers all pass false.
+        /// selected; all its callers pass false.
         /// </summary>
         public void AddNewTab(string url, bool start)
         {
