@@ -22,8 +22,8 @@ namespace Lib
         {
             get
             {
-                var @object = ResourceManager.GetObject("arrow_left", resourceCulture);
-                return (Bitmap)@object;
+                var obj = ResourceManager.GetObject("arrow_left", resourceCulture);
+                return (Bitmap)obj;
             }
         }
 
@@ -31,8 +31,8 @@ namespace Lib
         {
             get
             {
-                var @object = ResourceManager.GetObject("arrow_refresh", resourceCulture);
-                return (Bitmap)@object;
+                var obj = ResourceManager.GetObject("arrow_refresh", resourceCulture);
+                return (Bitmap)obj;
             }
         }
 
@@ -40,8 +40,8 @@ namespace Lib
         {
             get
             {
-                var @object = ResourceManager.GetObject("camera", resourceCulture);
-                return (Bitmap)@object;
+                var obj = ResourceManager.GetObject("camera", resourceCulture);
+                return (Bitmap)obj;
             }
         }
 
@@ -49,8 +49,8 @@ namespace Lib
         {
             get
             {
-                var @object = ResourceManager.GetObject("cross", resourceCulture);
-                return (Bitmap)@object;
+                var obj = ResourceManager.GetObject("cross", resourceCulture);
+                return (Bitmap)obj;
             }
         }
 
@@ -58,8 +58,8 @@ namespace Lib
         {
             get
             {
-                var @object = ResourceManager.GetObject("private", resourceCulture);
-                return (Bitmap)@object;
+                var obj = ResourceManager.GetObject("private", resourceCulture);
+                return (Bitmap)obj;
             }
         }
 
@@ -67,8 +67,8 @@ namespace Lib
         {
             get
             {
-                var @object = ResourceManager.GetObject("world", resourceCulture);
-                return (Bitmap)@object;
+                var obj = ResourceManager.GetObject("world", resourceCulture);
+                return (Bitmap)obj;
             }
         }
 

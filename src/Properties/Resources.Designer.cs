@@ -23,8 +23,8 @@ namespace MiriTra.Properties
         {
             get
             {
-                var @object = ResourceManager.GetObject("accept", resourceCulture);
-                return (Bitmap)@object;
+                var obj = ResourceManager.GetObject("accept", resourceCulture);
+                return (Bitmap)obj;
             }
         }
 
@@ -32,8 +32,8 @@ namespace MiriTra.Properties
         {
             get
             {
-                var @object = ResourceManager.GetObject("add", resourceCulture);
-                return (Bitmap)@object;
+                var obj = ResourceManager.GetObject("add", resourceCulture);
+                return (Bitmap)obj;
             }
         }
 
@@ -41,8 +41,8 @@ namespace MiriTra.Properties
         {
             get
             {
-                var @object = ResourceManager.GetObject("arrow-circle-double-135", resourceCulture);
-                return (Bitmap)@object;
+                var obj = ResourceManager.GetObject("arrow-circle-double-135", resourceCulture);
+                return (Bitmap)obj;
             }
         }
 
@@ -55,8 +55,8 @@ namespace MiriTra.Properties
         {
             get
             {
-                var @object = ResourceManager.GetObject("auction-hammer", resourceCulture);
-                return (Bitmap)@object;
+                var obj = ResourceManager.GetObject("auction-hammer", resourceCulture);
+                return (Bitmap)obj;
             }
         }
 
@@ -64,8 +64,8 @@ namespace MiriTra.Properties
         {
             get
             {
-                var @object = ResourceManager.GetObject("award_star_gold", resourceCulture);
-                return (Bitmap)@object;
+                var obj = ResourceManager.GetObject("award_star_gold", resourceCulture);
+                return (Bitmap)obj;
             }
         }
 
@@ -73,8 +73,8 @@ namespace MiriTra.Properties
         {
             get
             {
-                var @object = ResourceManager.GetObject("camera-black", resourceCulture);
-                return (Bitmap)@object;
+                var obj = ResourceManager.GetObject("camera-black", resourceCulture);
+                return (Bitmap)obj;
             }
         }
 
@@ -82,8 +82,8 @@ namespace MiriTra.Properties
         {
             get
             {
-                var @object = ResourceManager.GetObject("chart_bar", resourceCulture);
-                return (Bitmap)@object;
+                var obj = ResourceManager.GetObject("chart_bar", resourceCulture);
+                return (Bitmap)obj;
             }
         }
 
@@ -91,8 +91,8 @@ namespace MiriTra.Properties
         {
             get
             {
-                var @object = ResourceManager.GetObject("control-power", resourceCulture);
-                return (Bitmap)@object;
+                var obj = ResourceManager.GetObject("control-power", resourceCulture);
+                return (Bitmap)obj;
             }
         }
 
@@ -100,8 +100,8 @@ namespace MiriTra.Properties
         {
             get
             {
-                var @object = ResourceManager.GetObject("cross", resourceCulture);
-                return (Bitmap)@object;
+                var obj = ResourceManager.GetObject("cross", resourceCulture);
+                return (Bitmap)obj;
             }
         }
 
@@ -109,8 +109,8 @@ namespace MiriTra.Properties
         {
             get
             {
-                var @object = ResourceManager.GetObject("cross-button", resourceCulture);
-                return (Bitmap)@object;
+                var obj = ResourceManager.GetObject("cross-button", resourceCulture);
+                return (Bitmap)obj;
             }
         }
 
@@ -118,8 +118,8 @@ namespace MiriTra.Properties
         {
             get
             {
-                var @object = ResourceManager.GetObject("flag", resourceCulture);
-                return (Bitmap)@object;
+                var obj = ResourceManager.GetObject("flag", resourceCulture);
+                return (Bitmap)obj;
             }
         }
 
@@ -127,8 +127,8 @@ namespace MiriTra.Properties
         {
             get
             {
-                var @object = ResourceManager.GetObject("gear_16", resourceCulture);
-                return (Bitmap)@object;
+                var obj = ResourceManager.GetObject("gear_16", resourceCulture);
+                return (Bitmap)obj;
             }
         }
 
@@ -136,8 +136,8 @@ namespace MiriTra.Properties
         {
             get
             {
-                var @object = ResourceManager.GetObject("globe_16", resourceCulture);
-                return (Bitmap)@object;
+                var obj = ResourceManager.GetObject("globe_16", resourceCulture);
+                return (Bitmap)obj;
             }
         }
 
@@ -145,8 +145,8 @@ namespace MiriTra.Properties
         {
             get
             {
-                var @object = ResourceManager.GetObject("globe-model", resourceCulture);
-                return (Bitmap)@object;
+                var obj = ResourceManager.GetObject("globe-model", resourceCulture);
+                return (Bitmap)obj;
             }
         }
 
@@ -154,8 +154,8 @@ namespace MiriTra.Properties
         {
             get
             {
-                var @object = ResourceManager.GetObject("money_dollar", resourceCulture);
-                return (Bitmap)@object;
+                var obj = ResourceManager.GetObject("money_dollar", resourceCulture);
+                return (Bitmap)obj;
             }
         }
 
@@ -163,8 +163,8 @@ namespace MiriTra.Properties
         {
             get
             {
-                var @object = ResourceManager.GetObject("node", resourceCulture);
-                return (Bitmap)@object;
+                var obj = ResourceManager.GetObject("node", resourceCulture);
+                return (Bitmap)obj;
             }
         }
 
@@ -172,8 +172,8 @@ namespace MiriTra.Properties
         {
             get
             {
-                var @object = ResourceManager.GetObject("note", resourceCulture);
-                return (Bitmap)@object;
+                var obj = ResourceManager.GetObject("note", resourceCulture);
+                return (Bitmap)obj;
             }
         }
 
@@ -181,8 +181,8 @@ namespace MiriTra.Properties
         {
             get
             {
-                var @object = ResourceManager.GetObject("text_dropcaps", resourceCulture);
-                return (Bitmap)@object;
+                var obj = ResourceManager.GetObject("text_dropcaps", resourceCulture);
+                return (Bitmap)obj;
             }
         }
 
